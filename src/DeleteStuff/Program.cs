@@ -14,25 +14,25 @@ namespace DeleteStuff
 
         static int GetConsoleWidth()
         {
-            Winapi.RECT a;
-            Winapi.GetWindowRect(Winapi.GetConsoleWindow(), out a);
-            return a.Right - a.Left;
+            Winapi.RECT rect;
+            Winapi.GetWindowRect(Winapi.GetConsoleWindow(), out rect);
+            return rect.Right - rect.Left;
         }
 
         static int GetConsoleHeight()
         {
-            Winapi.RECT a;
-            Winapi.GetWindowRect(Winapi.GetConsoleWindow(), out a);
-            return a.Bottom - a.Top;
+            Winapi.RECT rect;
+            Winapi.GetWindowRect(Winapi.GetConsoleWindow(), out rect);
+            return rect.Bottom - rect.Top;
         }
         
         static void Main(string[] a)
         {
             var args = a.ToList();
-            var posi = int.Parse(args[0]); args.RemoveAt(0);
+            var position = int.Parse(args[0]); args.RemoveAt(0);
             var rect = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
 
-            switch (posi)
+            switch (position)
             {
                 case 1:
                     SetConsolePos(0,0);
